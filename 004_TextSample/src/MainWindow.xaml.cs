@@ -1,0 +1,63 @@
+using System;
+using System.Data;
+using System.Windows;
+using System.Windows.Controls;
+using System.Data.SqlClient;
+
+namespace TextSample
+{
+    public partial class MainWindow: Window
+    {
+        String connectionString = "Data Source=sqlhost.example\\SQLEXPRESS;Initial Catalog=SampleDB;Integrated Security=True;Connect Timeout=15;Encrypt=False;TrustServerCertificate=False";
+
+        DataSet dataSet = new DataSet();
+
+        public MainWindow()
+        {
+            InitializeComponent();
+        }
+        private void ReadData()
+        {
+            SqlConnection sqlConnection = new SqlConnection(connectionString);
+
+            SqlCommand addCommand = new SqlCommand("SELECT LastName as 'Last Name', FirstName as 'First Name',PhoneNum as 'Phone Number',CellularNum as 'Cellular Num', Email, UserName as 'User Name', Password  FROM Person WHERE 1=0 ");
+            addCommand.Connection = sqlConnection;
+            
+            SqlDataAdapter sqlDataAdapter = new SqlDataAdapter();
+            sqlDataAdapter.SelectCommand = addCommand;
+
+            try {
+                sqlDataAdapter.Fill(dataSet, "Person");
+
+                DataTable dataTable = dataSet.Tables["Person"];
+                foreach (DataColumn dc in dataTable.Columns) {
+                    String colName = dc.ColumnName;
+                    Type t = dc.DataType;
+                    Boolean isAI = dc.AutoIncrement;
+
+                    StackPanel stackPanel = new StackPanel();
+                    stackPanel.Orientation = Orientation.Horizontal;
+                    
+                    TextBlock tb = new TextBlock();
+                    tb.FontSize = 25;
+                    tb.Text = dc.ColumnName;
+                    tb.Width = 200;
+                    stackPanel.Children.Add(tb);
+
+                    TextBox temp = new TextBox();
+                    temp.FontSize = 25;
+                    temp.Width = 250;
+                    stackPanel.Children.Add(temp);
+                    panelMain.Children.Add(stackPanel);
+                }
+            }
+            catch (Exception )
+            {
+            }
+        }
+
+        private void Window_Loaded(object sender, RoutedEventArgs e){
+            ReadData();
+        }
+    }
+}
