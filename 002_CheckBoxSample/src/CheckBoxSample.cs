@@ -35,12 +35,14 @@ namespace CheckBoxSample {
 
         private void cbFeature_CheckedChanged(object sender, RoutedEventArgs e)
         {
-   
+            bool allChecked = cbFeatureA.IsChecked == true && cbFeatureB.IsChecked == true && cbFeatureC.IsChecked == true;
+            bool noneChecked = cbFeatureA.IsChecked == false && cbFeatureB.IsChecked == false && cbFeatureC.IsChecked == false;
+            cbAllFeatures.IsChecked = allChecked ? true : noneChecked ? false : (bool?)null;
         }
 
         private void cbFeatureA_Unchecked(object sender, RoutedEventArgs e)
         {
-           
+            cbFeature_CheckedChanged(sender, e);
         }
 
         private void cbFruit_CheckedChanged(object sender, RoutedEventArgs e)
