@@ -51,8 +51,9 @@ namespace TextSample
                     panelMain.Children.Add(stackPanel);
                 }
             }
-            catch (Exception )
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
