@@ -20,8 +20,8 @@ namespace ListBoxSample
             if (lstColors.SelectedItem != null)
             {
                 var selectedItem = (ListBoxItem)lstColors.SelectedItem;
-                var panal = (StackPanel)selectedItem.Content;
-                var text = (TextBlock)panal.Children[1];
+                var panel = (StackPanel)selectedItem.Content;
+                var text = (TextBlock)panel.Children[1];
 
                 string colourCode = text.Text;
                 var colour = (Color)ColorConverter.ConvertFromString(colourCode);
