@@ -20,11 +20,11 @@ namespace TextSample
         {
             SqlConnection sqlConnection = new SqlConnection(connectionString);
 
-            SqlCommand addCommand = new SqlCommand("SELECT LastName as 'Last Name', FirstName as 'First Name',PhoneNum as 'Phone Number',CellularNum as 'Cellular Num', Email, UserName as 'User Name', Password  FROM Person WHERE 1=0 ");
-            addCommand.Connection = sqlConnection;
+            SqlCommand selectCommand = new SqlCommand("SELECT LastName as 'Last Name', FirstName as 'First Name',PhoneNum as 'Phone Number',CellularNum as 'Cellular Num', Email, UserName as 'User Name', Password  FROM Person WHERE 1=0 ");
+            selectCommand.Connection = sqlConnection;
             
             SqlDataAdapter sqlDataAdapter = new SqlDataAdapter();
-            sqlDataAdapter.SelectCommand = addCommand;
+            sqlDataAdapter.SelectCommand = selectCommand;
 
             try {
                 sqlDataAdapter.Fill(dataSet, "Person");
