@@ -31,10 +31,6 @@ namespace TextSample
 
                 DataTable dataTable = dataSet.Tables["Person"];
                 foreach (DataColumn dc in dataTable.Columns) {
-                    String colName = dc.ColumnName;
-                    Type t = dc.DataType;
-                    Boolean isAI = dc.AutoIncrement;
-
                     StackPanel stackPanel = new StackPanel();
                     stackPanel.Orientation = Orientation.Horizontal;
                     
