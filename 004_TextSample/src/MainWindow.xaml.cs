@@ -40,10 +40,10 @@ namespace TextSample
                     tb.Width = 200;
                     stackPanel.Children.Add(tb);
 
-                    TextBox temp = new TextBox();
-                    temp.FontSize = 25;
-                    temp.Width = 250;
-                    stackPanel.Children.Add(temp);
+                    TextBox textBox = new TextBox();
+                    textBox.FontSize = 25;
+                    textBox.Width = 250;
+                    stackPanel.Children.Add(textBox);
                     panelMain.Children.Add(stackPanel);
                 }
             }
